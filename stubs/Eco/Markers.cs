@@ -1,0 +1,22 @@
+// Stand-in for the game server's API: the namespaces the mod imports but takes nothing from.
+// One internal marker type makes each of them exist.
+namespace Eco.Core.Items { internal static class Marker { } }
+namespace Eco.Gameplay.Interactions { internal static class Marker { } }
+namespace Eco.Gameplay.Modules { internal static class Marker { } }
+namespace Eco.Gameplay.Minimap { internal static class Marker { } }
+namespace Eco.Gameplay.Pipes.Boilers { internal static class Marker { } }
+namespace Eco.Gameplay.Pipes.Gases { internal static class Marker { } }
+namespace Eco.Gameplay.Pipes.HeatPipes { internal static class Marker { } }
+namespace Eco.Gameplay.Pipes.Hydraulic { internal static class Marker { } }
+namespace Eco.Gameplay.Pipes.LiquidComponents { internal static class Marker { } }
+namespace Eco.Gameplay.Pipes.Mining { internal static class Marker { } }
+namespace Eco.Gameplay.Property { internal static class Marker { } }
+namespace Eco.Gameplay.Systems.Tooltip { internal static class Marker { } }
+namespace Eco.Shared.Items { internal static class Marker { } }
+namespace Eco.Shared.Math { internal static class Marker { } }
+namespace Eco.Shared.Networking { internal static class Marker { } }
+namespace Eco.Shared.Utils { internal static class Marker { } }
+namespace Eco.Shared.View { internal static class Marker { } }
+namespace Eco.Simulation.Time { internal static class Marker { } }
+namespace Eco.Simulation.Types { internal static class Marker { } }
+namespace Eco.World.Blocks { internal static class Marker { } }
