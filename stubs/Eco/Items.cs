@@ -14,8 +14,7 @@ namespace Eco.Gameplay.Items
     [AttributeUsage(AttributeTargets.Class)]
     public class WeightAttribute : Attribute
     {
-        public WeightAttribute(int weight) { this.Weight = weight; }
-        public int Weight { get; }
+        public WeightAttribute(int weight) { }
     }
 
     public abstract class Item
