@@ -12,17 +12,7 @@ using Eco.Shared.Utils;
 using Eco.Shared.View;
 using Eco.World;
 using Eco.World.Blocks;
-using Eco.Gameplay.Items;
 using Eco.Gameplay.Systems.TextLinks;
-using Eco.Shared.Math;
-using Eco.Shared.Localization;
-using Eco.Shared.Utils;
-using Eco.Shared.View;
-using Eco.Shared.Serialization;
-using Eco.Core.Items;
-using Eco.World.Blocks;
-using Eco.Gameplay.Pipes.Gases;
-using Eco.Gameplay.Skills;
 
 
 
