@@ -16,7 +16,7 @@ namespace IndustrialCraft
     using Eco.Simulation.Time;
 
     /// <summary>
-    /// A crafting part with no recipe in this mod. It weighs 200, against 10000 for the hull.
+    /// A crafting part made on the electronics assembly. It weighs 200, against 10000 for the hull.
     /// </summary>
     [Serialized]
     [Weight(200)]
